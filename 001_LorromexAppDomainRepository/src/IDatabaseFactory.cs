@@ -1,0 +1,7 @@
+namespace Lorromex.App.Data.Infrastructure
+{
+    public interface IDatabaseFactory
+    {
+        DataContext Get();
+    }
+}
