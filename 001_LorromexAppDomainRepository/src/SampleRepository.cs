@@ -21,9 +21,9 @@ namespace Lorromex.App.Domain.Repository
         /// Explicit implementation, so this Get is reachable only through an
         /// IRepository&lt;Sample&gt; reference and forwards to the base class.
         /// </summary>
-        Sample IRepository<Sample>.Get(Expression<Func<Sample, bool>> b)
+        Sample IRepository<Sample>.Get(Expression<Func<Sample, bool>> where)
         {
-            return base.Get(b);
+            return base.Get(where);
         }
     }
 }
